@@ -1,0 +1,36 @@
+using System;
+using System.Text;
+
+namespace ZENNODEX.Manager
+{
+    public class Applicationpassword
+    {
+        public string password_gen(string password)
+        {
+            int stringLength = password.Length;
+            char[] charactersToChange = password.ToCharArray();
+            string finalString = "";
+
+            System.Security.Cryptography.MD5CryptoServiceProvider x = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            System.Text.UTF8Encoding ue = new System.Text.UTF8Encoding();
+            byte[] bytes = null;
+            byte[] hashBytes = null;
+
+            foreach (var characterToChange in charactersToChange)
+            {
+                string inputString1 = characterToChange.ToString();
+
+                bytes = ue.GetBytes(inputString1);
+                hashBytes = x.ComputeHash(bytes);
+                inputString1 = BitConverter.ToString(hashBytes).Replace("-", "EBSS");
+                finalString = finalString + inputString1.ToUpper();
+            }
+
+            bytes = ue.GetBytes(finalString);
+            hashBytes = x.ComputeHash(bytes);
+            finalString = BitConverter.ToString(hashBytes).Replace("-", "EBSS");
+            finalString = finalString.ToUpper();
+            return finalString;
+        }
+    }
+}

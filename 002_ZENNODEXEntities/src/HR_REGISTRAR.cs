@@ -1,0 +1,18 @@
+namespace ZENNODEX.Entities
+{
+    using System;
+    
+    public partial class HR_REGISTRAR
+    {
+        /// <summary>
+        /// Appointment record linked to staff by EMPLOYEE_ID text; END_DATE may be empty while the
+        /// term is open.
+        /// </summary>
+        public decimal ID { get; set; }
+        public string EMPLOYEE_ID { get; set; }
+        public string ORDER_NO { get; set; }
+        public string START_DATE { get; set; }
+        public Nullable<decimal> STATUS { get; set; }
+        public string END_DATE { get; set; }
+    }
+}

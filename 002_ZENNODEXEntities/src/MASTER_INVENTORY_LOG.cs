@@ -1,0 +1,27 @@
+namespace ZENNODEX.Entities
+{
+    /// <summary>
+    /// Activity log for the inventory module, with the same string-only layout as the other module
+    /// logs.
+    /// </summary>
+    public class MASTER_INVENTORY_LOG
+    {
+        public decimal ID { get; set; }
+
+        public string USER_ID { get; set; }
+
+        public string FUNCTION_ADD { get; set; }
+
+        public string FUNCTION_EDIT { get; set; }
+
+        public string FUNCTION_DELETE { get; set; }
+
+        public string FUNCTION_MENU { get; set; }
+
+        public string ROW_ID { get; set; }
+
+        public string LOG_DATE { get; set; }
+
+        public string LOG_TIME { get; set; }
+    }
+}
