@@ -11,7 +11,7 @@ namespace ZENNODEX.Manager
             char[] charactersToChange = password.ToCharArray();
             string finalString = "";
 
-            System.Security.Cryptography.MD5CryptoServiceProvider x = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            using System.Security.Cryptography.MD5CryptoServiceProvider x = new System.Security.Cryptography.MD5CryptoServiceProvider();
             System.Text.UTF8Encoding ue = new System.Text.UTF8Encoding();
             byte[] bytes = null;
             byte[] hashBytes = null;
