@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 
 namespace ZENNODEX.Manager
 {
@@ -26,10 +25,8 @@ namespace ZENNODEX.Manager
         {
             if (security())
             {
-                string[] url_array = str.Split("/".ToArray());
-                string controller = url_array[2].ToString();
-                string form_type = url_array[3].ToString();
-                string pk_field_name = url_array[5].ToString();
+                string[] url_array = str.Split('/');
+                string pk_field_name = url_array[5];
                 return pk_field_name;
 
             }

@@ -7,11 +7,10 @@ namespace ZENNODEX.Manager
     {
         public string password_gen(string password)
         {
-            int stringLength = password.Length;
             char[] charactersToChange = password.ToCharArray();
             string finalString = "";
 
-            using System.Security.Cryptography.MD5CryptoServiceProvider x = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            using System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
             System.Text.UTF8Encoding ue = new System.Text.UTF8Encoding();
             byte[] bytes = null;
             byte[] hashBytes = null;
@@ -21,13 +20,13 @@ namespace ZENNODEX.Manager
                 string inputString1 = characterToChange.ToString();
 
                 bytes = ue.GetBytes(inputString1);
-                hashBytes = x.ComputeHash(bytes);
+                hashBytes = md5.ComputeHash(bytes);
                 inputString1 = BitConverter.ToString(hashBytes).Replace("-", "EBSS");
                 finalString = finalString + inputString1.ToUpper();
             }
 
             bytes = ue.GetBytes(finalString);
-            hashBytes = x.ComputeHash(bytes);
+            hashBytes = md5.ComputeHash(bytes);
             finalString = BitConverter.ToString(hashBytes).Replace("-", "EBSS");
             finalString = finalString.ToUpper();
             return finalString;
