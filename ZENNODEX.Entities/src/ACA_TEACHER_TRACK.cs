@@ -1,0 +1,18 @@
+using System;
+
+namespace ZENNODEX.Entities
+{
+    public partial class ACA_TEACHER_TRACK
+    {
+        public decimal ID { get; set; }
+        public Nullable<decimal> PROGRAM_ID { get; set; }
+        public string TEACHER_ID { get; set; }
+        public Nullable<decimal> SEMESTER_ID { get; set; }
+        public Nullable<decimal> YEAR { get; set; }
+        public Nullable<decimal> SESSION_ID { get; set; }
+        public Nullable<decimal> BATCH_ID { get; set; }
+        public Nullable<decimal> LEVEL_ID { get; set; }
+        public Nullable<decimal> SCHEDULE_ID { get; set; }
+        public Nullable<decimal> SECTION_ID { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace ZENNODEX.Entities
+{
+    public partial class GH_HOUSE
+    {
+        public decimal ID { get; set; }
+        public string HOUSE_NAME { get; set; }
+        public Nullable<decimal> STATUS { get; set; }
+        public Nullable<System.DateTime> CREATED_DATE { get; set; }
+        public Nullable<System.DateTime> MODIFIED_DATE { get; set; }
+        public Nullable<decimal> CREATED_BY { get; set; }
+        public Nullable<decimal> MODIFIED_BY { get; set; }
+    }
+}
